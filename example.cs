@@ -1,0 +1,3 @@
+#:project src
+new AdbApp.Droid.Resource();
+Console.WriteLine("Resource id updates: " + Android.Runtime.ResourceIdManager.Updates);
